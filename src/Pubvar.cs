@@ -18,11 +18,11 @@ namespace CCS2012
         public static string cDbfPass = "<db-password>";
 
         // 取目录
-        public static string pSysPath = Directory.GetCurrentDirectory() + "\\";
         /// <summary>
         /// Static fields start at their defaults per process; pSysPath takes the working directory
         /// at type initialization, so a later directory change does not update it.
         /// </summary>
+        public static string pSysPath = Directory.GetCurrentDirectory() + "\\";
         public static bool pExitSystem = false;
 
         public static void MyMsgbox(string tMsg)
